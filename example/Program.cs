@@ -1,0 +1,29 @@
+using System;
+using System.Windows.Forms;
+
+namespace Example
+{
+    /// <summary>
+    /// Shows one of each goods panel, one under another, on one form.
+    /// </summary>
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            Form form = new Form();
+            form.Name = "ExampleForm";
+            form.Text = "Goods panels";
+            WindowsControlLibrary1.UCGoods goods = new WindowsControlLibrary1.UCGoods();
+            UC.UCGoods2 goods2 = new UC.UCGoods2();
+            WindowsControlLibrary1.UCGoods3 goods3 = new WindowsControlLibrary1.UCGoods3();
+            goods2.Top = goods.Bottom;
+            goods3.Top = goods2.Bottom;
+            form.Controls.Add(goods);
+            form.Controls.Add(goods2);
+            form.Controls.Add(goods3);
+            form.ClientSize = new System.Drawing.Size(goods3.Width, goods3.Bottom);
+            Application.Run(form);
+        }
+    }
+}
