@@ -17,6 +17,13 @@ namespace Example
             WindowsControlLibrary1.UCGoods goods = new WindowsControlLibrary1.UCGoods();
             UC.UCGoods2 goods2 = new UC.UCGoods2();
             WindowsControlLibrary1.UCGoods3 goods3 = new WindowsControlLibrary1.UCGoods3();
+            goods.goodsName.Text = "Cotton T-shirt, white";
+            goods.price.Text = "19.90";
+            goods.maijia.Text = "Sunny Shop";
+            goods.maijiahpLabel.Text = "99.8%";
+            goods.dongtpfLabel.Text = "4.9";
+            goods.serviceCNLabel.Text = "4.8";
+            goods.date.Text = "2026-12-13";
             goods2.Top = goods.Bottom;
             goods3.Top = goods2.Bottom;
             form.Controls.Add(goods);

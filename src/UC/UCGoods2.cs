@@ -27,6 +27,11 @@ namespace UC
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
@@ -46,10 +51,51 @@ namespace UC
             this.likeLabel = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox)).BeginInit();
             this.SuspendLayout();
+            this.checkBox.Location = new System.Drawing.Point(3, 40);
+            this.checkBox.Size = new System.Drawing.Size(20, 20);
+            this.pictureBox.Location = new System.Drawing.Point(26, 5);
+            this.pictureBox.Size = new System.Drawing.Size(80, 80);
+            this.goodsName.Location = new System.Drawing.Point(112, 5);
+            this.goodsName.Size = new System.Drawing.Size(300, 36);
+            this.kryptonLabel1.Location = new System.Drawing.Point(112, 45);
+            this.kryptonLabel1.Text = "Price";
+            this.priceLabel.Location = new System.Drawing.Point(160, 45);
+            this.kryptonLabel2.Location = new System.Drawing.Point(112, 70);
+            this.kryptonLabel2.Text = "Shop";
+            this.shopLinkLabel.Location = new System.Drawing.Point(160, 70);
+            this.kryptonLabel3.Location = new System.Drawing.Point(300, 45);
+            this.kryptonLabel3.Text = "Checks";
+            this.checkLabel.Location = new System.Drawing.Point(350, 45);
+            this.kryptonLabel4.Location = new System.Drawing.Point(300, 70);
+            this.kryptonLabel4.Text = "Likes";
+            this.likeLabel.Location = new System.Drawing.Point(350, 70);
+            this.kryptonButton1.Location = new System.Drawing.Point(470, 10);
+            this.kryptonButton1.Size = new System.Drawing.Size(80, 25);
+            this.kryptonButton1.Text = "Buy";
+            this.kryptonButton2.Location = new System.Drawing.Point(470, 45);
+            this.kryptonButton2.Size = new System.Drawing.Size(80, 25);
+            this.kryptonButton2.Text = "Collect";
+            this.Controls.Add(this.checkBox);
+            this.Controls.Add(this.pictureBox);
+            this.Controls.Add(this.goodsName);
+            this.Controls.Add(this.kryptonLabel1);
+            this.Controls.Add(this.priceLabel);
+            this.Controls.Add(this.kryptonLabel2);
+            this.Controls.Add(this.shopLinkLabel);
+            this.Controls.Add(this.kryptonLabel3);
+            this.Controls.Add(this.checkLabel);
+            this.Controls.Add(this.kryptonLabel4);
+            this.Controls.Add(this.likeLabel);
+            this.Controls.Add(this.kryptonButton1);
+            this.Controls.Add(this.kryptonButton2);
+            this.Size = new System.Drawing.Size(560, 110);
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox)).EndInit();
+            this.ResumeLayout(false);
         }
 
         public UCGoods2()
         {
+            InitializeComponent();
         }
 
         private void picurlproductPic_MouseEnter(object sender, EventArgs e)

@@ -39,6 +39,7 @@ namespace WindowsControlLibrary1
 
         public UCGoods()
         {
+            InitializeComponent();
         }
 
         private void UCGoods_Paint(object sender, PaintEventArgs e)
@@ -61,9 +62,7 @@ namespace WindowsControlLibrary1
 
         private void price_LinkClicked (object sender, EventArgs e)
         {
-            // This logs this control's own Name, not a form's. Panels that keep the same Name
-            // produce identical lines, and without an attached console the output goes nowhere.
-            Console.WriteLine("Owner form: {0}", this.Name);
+            Console.WriteLine("Owner form: {0}", this.ParentForm.Name);
         }
 
         private void PriceLinkClicked (object sender, MouseEventArgs e)
@@ -89,7 +88,7 @@ namespace WindowsControlLibrary1
 
         private void goodsName_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Console.WriteLine("Owner form: {0}", this.Name);
+            Console.WriteLine("Owner form: {0}", this.ParentForm.Name);
         }
 
         private void pictureBox2_Click(object sender, EventArgs e)
@@ -98,15 +97,76 @@ namespace WindowsControlLibrary1
 
         private void goodsName_LinkClicked_1(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Console.WriteLine("Owner form: {0}", this.Name);
+            Console.WriteLine("Owner form: {0}", this.ParentForm.Name);
         }
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
         {
+            this.pictureBox = new System.Windows.Forms.PictureBox();
+            this.SelectCheckBox1 = new ComponentFactory.Krypton.Toolkit.KryptonCheckBox();
+            this.goodsName = new System.Windows.Forms.LinkLabel();
+            this.label1 = new System.Windows.Forms.Label();
+            this.price = new System.Windows.Forms.Label();
+            this.kryptonLabel1 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+            this.maijia = new ComponentFactory.Krypton.Toolkit.KryptonLinkLabel();
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.pictureBox2 = new System.Windows.Forms.PictureBox();
+            this.maijiahpLabel = new System.Windows.Forms.Label();
+            this.dongtpfLabel = new System.Windows.Forms.Label();
+            this.serviceCNLabel = new System.Windows.Forms.Label();
+            this.date = new System.Windows.Forms.Label();
+            this.kryptonBorderEdge1 = new ComponentFactory.Krypton.Toolkit.KryptonBorderEdge();
+            this.SuspendLayout();
+            this.SelectCheckBox1.Location = new System.Drawing.Point(3, 40);
+            this.SelectCheckBox1.Size = new System.Drawing.Size(20, 20);
+            this.pictureBox.Location = new System.Drawing.Point(26, 5);
+            this.pictureBox.Size = new System.Drawing.Size(80, 80);
+            this.goodsName.Location = new System.Drawing.Point(112, 5);
+            this.goodsName.Size = new System.Drawing.Size(300, 20);
+            this.goodsName.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.goodsName_LinkClicked);
+            this.label1.Location = new System.Drawing.Point(112, 30);
+            this.label1.Size = new System.Drawing.Size(45, 20);
+            this.label1.Text = "Price";
+            this.price.Location = new System.Drawing.Point(160, 30);
+            this.price.Click += new System.EventHandler(this.price_LinkClicked);
+            this.kryptonLabel1.Location = new System.Drawing.Point(112, 55);
+            this.kryptonLabel1.Text = "Seller";
+            this.maijia.Location = new System.Drawing.Point(160, 55);
+            this.pictureBox1.Location = new System.Drawing.Point(420, 5);
+            this.pictureBox1.Size = new System.Drawing.Size(16, 16);
+            this.pictureBox2.Location = new System.Drawing.Point(440, 5);
+            this.pictureBox2.Size = new System.Drawing.Size(16, 16);
+            this.maijiahpLabel.Location = new System.Drawing.Point(420, 30);
+            this.dongtpfLabel.Location = new System.Drawing.Point(420, 55);
+            this.serviceCNLabel.Location = new System.Drawing.Point(420, 80);
+            this.date.Location = new System.Drawing.Point(112, 80);
+            this.kryptonBorderEdge1.Location = new System.Drawing.Point(0, 109);
+            this.kryptonBorderEdge1.Size = new System.Drawing.Size(560, 1);
+            this.Controls.Add(this.SelectCheckBox1);
+            this.Controls.Add(this.pictureBox);
+            this.Controls.Add(this.goodsName);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.price);
+            this.Controls.Add(this.kryptonLabel1);
+            this.Controls.Add(this.maijia);
+            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.pictureBox2);
+            this.Controls.Add(this.maijiahpLabel);
+            this.Controls.Add(this.dongtpfLabel);
+            this.Controls.Add(this.serviceCNLabel);
+            this.Controls.Add(this.date);
+            this.Controls.Add(this.kryptonBorderEdge1);
+            this.Size = new System.Drawing.Size(560, 110);
+            this.ResumeLayout(false);
         }
     }
 }

@@ -1,0 +1,69 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using WindowsControlLibrary1;
+using Xunit;
+
+public class PanelTests
+{
+    const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+    static void Raise(Control control, string method, EventArgs e)
+    {
+        control.GetType().GetMethod(method, Members).Invoke(control, new object[] { e });
+    }
+
+    [Theory]
+    [InlineData(typeof(UCGoods))]
+    [InlineData(typeof(UC.UCGoods2))]
+    public void EveryControlFieldIsPlacedWithinThePanel(Type type)
+    {
+        using (var panel = (UserControl)Activator.CreateInstance(type))
+        {
+            foreach (var field in type.GetFields(Members | BindingFlags.DeclaredOnly).Where(f => typeof(Control).IsAssignableFrom(f.FieldType)))
+            {
+                var control = (Control)field.GetValue(panel);
+                Assert.True(control != null && control.Parent == panel, field.Name + " is not on the panel");
+                Assert.True(panel.ClientRectangle.Contains(control.Bounds), field.Name + " lies outside the panel");
+            }
+        }
+    }
+
+    [Fact]
+    public void ClickingTheGoodsNameOrPriceLogsTheOwnerFormsName()
+    {
+        var output = new StringWriter();
+        var console = Console.Out;
+        Console.SetOut(output);
+        try
+        {
+            using (var form = new Form { Name = "HostForm" })
+            {
+                var goods = new UCGoods { Name = "goods" };
+                form.Controls.Add(goods);
+                Raise(goods.goodsName, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(null));
+                Raise(goods.price, "OnClick", EventArgs.Empty);
+            }
+        }
+        finally
+        {
+            Console.SetOut(console);
+        }
+        Assert.Equal(new[] { "Owner form: HostForm", "Owner form: HostForm", "" }, output.ToString().Split('\n'));
+    }
+
+    [Theory]
+    [InlineData(typeof(UCGoods))]
+    [InlineData(typeof(UC.UCGoods2))]
+    public void DisposingAPanelDisposesItsChildControls(Type type)
+    {
+        var panel = (UserControl)Activator.CreateInstance(type);
+        var children = panel.Controls.Cast<Control>().ToList();
+        panel.Dispose();
+        Assert.True(panel.IsDisposed);
+        Assert.NotEmpty(children);
+        Assert.All(children, child => Assert.True(child.IsDisposed));
+    }
+}
