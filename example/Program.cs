@@ -24,6 +24,18 @@ namespace Example
             goods.dongtpfLabel.Text = "4.9";
             goods.serviceCNLabel.Text = "4.8";
             goods.date.Text = "2026-12-13";
+            goods3.goodsName.Text = "Wool scarf, grey";
+            goods3.price.Text = "35.00";
+            goods3.price2.Text = "29.00";
+            goods3.ExpressFee.Text = "Postage 5.00";
+            goods3.maijia.Text = "Warm Knits";
+            goods3.volume.Text = "120";
+            goods3.rateView.Text = "4.9";
+            goods3.feedback.Text = "86";
+            goods3.servies = "postage,return";
+            goods3.ShowServicePics();
+            goods3.ShowTmallPic();
+            goods3.CollectEvent += (sender, e) => Console.WriteLine("Collected: {0}", goods3.goodsName.Text);
             goods2.Top = goods.Bottom;
             goods3.Top = goods2.Bottom;
             form.Controls.Add(goods);

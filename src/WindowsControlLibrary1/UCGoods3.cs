@@ -41,6 +41,11 @@ namespace WindowsControlLibrary1
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
@@ -70,6 +75,67 @@ namespace WindowsControlLibrary1
             this.price2 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.kryptonLabel1 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.SuspendLayout();
+            this.imageList1.Images.Add("postage", new System.Drawing.Bitmap(16, 16));
+            this.imageList1.Images.Add("return", new System.Drawing.Bitmap(16, 16));
+            this.imageList2.Images.Add(new System.Drawing.Bitmap(16, 16));
+            this.waitPic.Location = new System.Drawing.Point(5, 5);
+            this.waitPic.Size = new System.Drawing.Size(80, 80);
+            this.waitPic.Visible = false;
+            this.pictureBox.Location = new System.Drawing.Point(5, 5);
+            this.pictureBox.Size = new System.Drawing.Size(80, 80);
+            this.picTmallcom.Location = new System.Drawing.Point(5, 88);
+            this.picTmallcom.Size = new System.Drawing.Size(16, 16);
+            this.picTmallcom.Visible = false;
+            this.goodsName.Location = new System.Drawing.Point(92, 5);
+            this.goodsName.Size = new System.Drawing.Size(300, 36);
+            this.kryptonLabel1.Location = new System.Drawing.Point(92, 45);
+            this.kryptonLabel1.Text = "Price";
+            this.price.Location = new System.Drawing.Point(140, 45);
+            this.kryptonLabel4.Location = new System.Drawing.Point(220, 45);
+            this.kryptonLabel4.Text = "Promo";
+            this.price2.Location = new System.Drawing.Point(270, 45);
+            this.ExpressFee.Location = new System.Drawing.Point(92, 68);
+            this.collectLab.Location = new System.Drawing.Point(300, 80);
+            this.collectLab.Text = "Collect";
+            this.collectLab.Click += new System.EventHandler(this.collectLab_Click);
+            this.maijia.Location = new System.Drawing.Point(400, 5);
+            this.pictureBox1.Location = new System.Drawing.Point(510, 5);
+            this.pictureBox1.Size = new System.Drawing.Size(16, 16);
+            this.label1.Location = new System.Drawing.Point(400, 30);
+            this.label1.Size = new System.Drawing.Size(50, 20);
+            this.label1.Text = "Sold";
+            this.volume.Location = new System.Drawing.Point(450, 30);
+            this.label2.Location = new System.Drawing.Point(400, 55);
+            this.label2.Size = new System.Drawing.Size(50, 20);
+            this.label2.Text = "Rating";
+            this.rateView.Location = new System.Drawing.Point(450, 55);
+            this.label3.Location = new System.Drawing.Point(400, 80);
+            this.label3.Size = new System.Drawing.Size(50, 20);
+            this.label3.Text = "Reviews";
+            this.feedback.Location = new System.Drawing.Point(450, 80);
+            this.kryptonBorderEdge1.Location = new System.Drawing.Point(0, 109);
+            this.kryptonBorderEdge1.Size = new System.Drawing.Size(560, 1);
+            this.Controls.Add(this.waitPic);
+            this.Controls.Add(this.pictureBox);
+            this.Controls.Add(this.picTmallcom);
+            this.Controls.Add(this.goodsName);
+            this.Controls.Add(this.kryptonLabel1);
+            this.Controls.Add(this.price);
+            this.Controls.Add(this.kryptonLabel4);
+            this.Controls.Add(this.price2);
+            this.Controls.Add(this.ExpressFee);
+            this.Controls.Add(this.collectLab);
+            this.Controls.Add(this.maijia);
+            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.volume);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.rateView);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.feedback);
+            this.Controls.Add(this.kryptonBorderEdge1);
+            this.Size = new System.Drawing.Size(560, 110);
+            this.ResumeLayout(false);
         }
 
         /// <summary>
@@ -80,6 +146,7 @@ namespace WindowsControlLibrary1
 
         public UCGoods3()
         {
+            InitializeComponent();
         }
 
         private void picurlproductPic_MouseEnter(object sender, EventArgs e)
@@ -106,6 +173,10 @@ namespace WindowsControlLibrary1
 
         private void collectLab_Click(object sender, EventArgs e)
         {
+            if (this.CollectEvent != null)
+            {
+                this.CollectEvent(this, EventArgs.Empty);
+            }
         }
 
         private void kryptonWrapLabel5_MouseMove(object sender, MouseEventArgs e)
@@ -115,10 +186,22 @@ namespace WindowsControlLibrary1
 
         public void ShowServicePics()
         {
+            string[] names = this.servies.Split(',');
+            for (int i = 0; i < names.Length; i++)
+            {
+                System.Windows.Forms.PictureBox pic = new System.Windows.Forms.PictureBox();
+                pic.Image = this.imageList1.Images[names[i]];
+                pic.Location = new System.Drawing.Point(92 + i * 20, 88);
+                pic.Size = new System.Drawing.Size(16, 16);
+                this.toolTip1.SetToolTip(pic, names[i]);
+                this.Controls.Add(pic);
+            }
         }
 
         public void ShowTmallPic()
         {
+            this.picTmallcom.Image = this.imageList2.Images[0];
+            this.picTmallcom.Visible = true;
         }
 
         private void kryptonLinkLabel2_MouseClick(object sender, MouseEventArgs e)
