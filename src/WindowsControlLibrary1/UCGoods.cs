@@ -60,7 +60,7 @@ namespace WindowsControlLibrary1
             
         }
 
-        private void price_LinkClicked (object sender, EventArgs e)
+        private void price_Click(object sender, EventArgs e)
         {
             Console.WriteLine("Owner form: {0}", this.ParentForm.Name);
         }
@@ -137,7 +137,7 @@ namespace WindowsControlLibrary1
             this.label1.Size = new System.Drawing.Size(45, 20);
             this.label1.Text = "Price";
             this.price.Location = new System.Drawing.Point(160, 30);
-            this.price.Click += new System.EventHandler(this.price_LinkClicked);
+            this.price.Click += new System.EventHandler(this.price_Click);
             this.kryptonLabel1.Location = new System.Drawing.Point(112, 55);
             this.kryptonLabel1.Text = "Seller";
             this.maijia.Location = new System.Drawing.Point(160, 55);

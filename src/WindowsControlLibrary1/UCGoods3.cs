@@ -225,6 +225,6 @@ namespace WindowsControlLibrary1
         /// from it beyond the sender.
         /// </summary>
         [Serializable]
-        public delegate void CollectChoiceHandler(object sender, EventArgs typeverb);
+        public delegate void CollectChoiceHandler(object sender, EventArgs e);
     }
 }
