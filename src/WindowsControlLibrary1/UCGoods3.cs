@@ -51,7 +51,6 @@ namespace WindowsControlLibrary1
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UCGoods3));
             this.kryptonBorderEdge1 = new ComponentFactory.Krypton.Toolkit.KryptonBorderEdge();
             this.pictureBox = new System.Windows.Forms.PictureBox();
             this.goodsName = new ComponentFactory.Krypton.Toolkit.KryptonWrapLabel();
